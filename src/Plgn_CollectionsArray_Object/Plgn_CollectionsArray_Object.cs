@@ -106,10 +106,11 @@ namespace Plgn_CollectionsArray_Object
                     return await Task.Run<List<string>>(async () => Plgn_CollectionsArray.merge_collections(StringObjectConverter.convert_from_string<List<string>>(args["firstCollection"]), StringObjectConverter.convert_from_string<List<string>>(args["secondCollection"]))).ContinueWith<string>(x => StringObjectConverter.convert_to_string(x.Result));
 
                 case "remove_elements":
-                    // No value is sent back for this command, so the caller only receives an empty
-                    // string.
-                    await Task.Run(async () => Plgn_CollectionsArray.remove_elements(StringObjectConverter.convert_from_string<List<string>>(args["firstCollection"]), StringObjectConverter.convert_from_string<List<string>>(args["secondCollection"])));
-                    return "";
+                    // The call changes the decoded list in place, and the caller holds only its text,
+                    // so the changed list is the reply.
+                    var firstCollection = StringObjectConverter.convert_from_string<List<string>>(args["firstCollection"]);
+                    await Task.Run(async () => Plgn_CollectionsArray.remove_elements(firstCollection, StringObjectConverter.convert_from_string<List<string>>(args["secondCollection"])));
+                    return StringObjectConverter.convert_to_string(firstCollection);
 
                 case "remove_range":
                     // The keys here are startIndex and endIndex, while copy_part_list uses
@@ -117,15 +118,17 @@ namespace Plgn_CollectionsArray_Object
                     return await Task.Run<List<string>>(async () => Plgn_CollectionsArray.remove_range(StringObjectConverter.convert_from_string<List<string>>(args["collection"]), StringObjectConverter.convert_from_string<int>(args["startIndex"]), StringObjectConverter.convert_from_string<int>(args["endIndex"]))).ContinueWith<string>(x => StringObjectConverter.convert_to_string(x.Result));
 
                 case "reverse":
-                    // Reverse produces no result value, so the reply is an empty string.
-                    await Task.Run(async () => Plgn_CollectionsArray.reverse(StringObjectConverter.convert_from_string<List<string>>(args["collection"])));
-                    return "";
+                    // Reverse produces no result value, so the reply is the reversed list.
+                    var reversedCollection = StringObjectConverter.convert_from_string<List<string>>(args["collection"]);
+                    await Task.Run(async () => Plgn_CollectionsArray.reverse(reversedCollection));
+                    return StringObjectConverter.convert_to_string(reversedCollection);
 
                 case "replace_at_index":
-                    // As with reverse, the reply is an empty string whether or not the index was
-                    // in range.
-                    await Task.Run(async () => Plgn_CollectionsArray.replace_at_index(StringObjectConverter.convert_from_string<List<string>>(args["collection"]), StringObjectConverter.convert_from_string<int>(args["index"]), StringObjectConverter.convert_from_string<string>(args["newValue"])));
-                    return "";
+                    // As with reverse, the reply is the list, unchanged when the index was out of
+                    // range.
+                    var changedCollection = StringObjectConverter.convert_from_string<List<string>>(args["collection"]);
+                    await Task.Run(async () => Plgn_CollectionsArray.replace_at_index(changedCollection, StringObjectConverter.convert_from_string<int>(args["index"]), StringObjectConverter.convert_from_string<string>(args["newValue"])));
+                    return StringObjectConverter.convert_to_string(changedCollection);
 
                 case "sort":
                     // ascendingOrder must decode as a bool. Text that does not convert fails
