@@ -118,7 +118,7 @@ namespace Plgn_CollectionsArray_Object
                     return await Task.Run<List<string>>(async () => Plgn_CollectionsArray.remove_range(StringObjectConverter.convert_from_string<List<string>>(args["collection"]), StringObjectConverter.convert_from_string<int>(args["startIndex"]), StringObjectConverter.convert_from_string<int>(args["endIndex"]))).ContinueWith<string>(x => StringObjectConverter.convert_to_string(x.Result));
 
                 case "reverse":
-                    // Reverse produces no result value, so the reply is the reversed list.
+                    // Reverse changes the decoded list and returns nothing, so the reply is that list.
                     var reversedCollection = StringObjectConverter.convert_from_string<List<string>>(args["collection"]);
                     await Task.Run(async () => Plgn_CollectionsArray.reverse(reversedCollection));
                     return StringObjectConverter.convert_to_string(reversedCollection);
