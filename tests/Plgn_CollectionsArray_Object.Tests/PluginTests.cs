@@ -21,7 +21,7 @@ namespace Plgn_CollectionsArray_Object.Tests
     {
         private static readonly AssemblyCatalog Catalog = new AssemblyCatalog(Assembly.Load("Plgn_CollectionsArray_Object"));
 
-        private static PluginBase Plugin => new CompositionContainer(Catalog).GetExportedValue<PluginBase>();
+        private static readonly PluginBase Plugin = new CompositionContainer(Catalog).GetExportedValue<PluginBase>();
 
         private static List<string> L(params string[] items) => items.ToList();
 
