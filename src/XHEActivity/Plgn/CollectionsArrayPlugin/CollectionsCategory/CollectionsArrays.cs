@@ -48,8 +48,7 @@ namespace XHEActivity.Plgn.CollectionsArrayPlugin.CollectionsCategory
         /// </summary>
         public FindFirstIndex()
         {
-            this.DisplayName = Plgn_CollectionsArray_Object.Properties.Resources.plugin_display_name + ":" + Plgn_CollectionsArray_Object.Properties.Resources
-.ActivityDisplayName_FindFirstIndex;
+            this.DisplayName = Plgn_CollectionsArray_Object.Properties.Resources.plugin_display_name + ":" + Plgn_CollectionsArray_Object.Properties.Resources.ActivityDisplayName_FindFirstIndex;
         }
 
         /// <summary>
@@ -87,8 +86,7 @@ namespace XHEActivity.Plgn.CollectionsArrayPlugin.CollectionsCategory
 
         public FindLastIndex()
         {
-            this.DisplayName = Plgn_CollectionsArray_Object.Properties.Resources.plugin_display_name + ":" + Plgn_CollectionsArray_Object.Properties.Resources
-.ActivityDisplayName_FindLastIndex;
+            this.DisplayName = Plgn_CollectionsArray_Object.Properties.Resources.plugin_display_name + ":" + Plgn_CollectionsArray_Object.Properties.Resources.ActivityDisplayName_FindLastIndex;
         }
 
         /// <summary>
@@ -129,8 +127,7 @@ namespace XHEActivity.Plgn.CollectionsArrayPlugin.CollectionsCategory
 
         public GetValueByIndex()
         {
-            this.DisplayName = Plgn_CollectionsArray_Object.Properties.Resources.plugin_display_name + ":" + Plgn_CollectionsArray_Object.Properties.Resources
-.ActivityDisplayName_GetValueByIndex;
+            this.DisplayName = Plgn_CollectionsArray_Object.Properties.Resources.plugin_display_name + ":" + Plgn_CollectionsArray_Object.Properties.Resources.ActivityDisplayName_GetValueByIndex;
         }
 
         /// <summary>
@@ -162,8 +159,7 @@ namespace XHEActivity.Plgn.CollectionsArrayPlugin.CollectionsCategory
 
         public ListToString()
         {
-            this.DisplayName = Plgn_CollectionsArray_Object.Properties.Resources.plugin_display_name + ":" + Plgn_CollectionsArray_Object.Properties.Resources
-.ActivityDisplayName_ListToString;
+            this.DisplayName = Plgn_CollectionsArray_Object.Properties.Resources.plugin_display_name + ":" + Plgn_CollectionsArray_Object.Properties.Resources.ActivityDisplayName_ListToString;
         }
 
         /// <summary>
