@@ -57,7 +57,7 @@ namespace XHEActivity.Plgn.CollectionsArrayPlugin.CollectionsCategory
         /// </summary>
         protected override int Execute(CodeActivityContext context)
         {
-            return Plgn_CollectionsArray_Object.Work.Plgn_CollectionsArray.find_first_index(Collection.Get(context), Value.Get(context));
+            return Plgn_CollectionsArray.find_first_index(Collection.Get(context), Value.Get(context));
         }
     }
     /// <summary>
@@ -94,7 +94,7 @@ namespace XHEActivity.Plgn.CollectionsArrayPlugin.CollectionsCategory
         /// </summary>
         protected override int Execute(CodeActivityContext context)
         {
-            return Plgn_CollectionsArray_Object.Work.Plgn_CollectionsArray.find_last_index(Collection.Get(context), Value.Get(context));
+            return Plgn_CollectionsArray.find_last_index(Collection.Get(context), Value.Get(context));
         }
     }
 
@@ -136,7 +136,7 @@ namespace XHEActivity.Plgn.CollectionsArrayPlugin.CollectionsCategory
         /// </summary>
         protected override string Execute(CodeActivityContext context)
         {
-            return Plgn_CollectionsArray_Object.Work.Plgn_CollectionsArray.get_value_by_index(Collection.Get(context), Index.Get(context));
+            return Plgn_CollectionsArray.get_value_by_index(Collection.Get(context), Index.Get(context));
         }
     }
     /// <summary>
@@ -168,7 +168,7 @@ namespace XHEActivity.Plgn.CollectionsArrayPlugin.CollectionsCategory
         /// </summary>
         protected override string Execute(CodeActivityContext context)
         {
-            return Plgn_CollectionsArray_Object.Work.Plgn_CollectionsArray.list_to_string(Collection.Get(context));
+            return Plgn_CollectionsArray.list_to_string(Collection.Get(context));
         }
     }
 }
