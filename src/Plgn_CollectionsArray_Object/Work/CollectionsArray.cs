@@ -177,7 +177,7 @@ namespace Plgn_CollectionsArray_Object.Work
                 return collection;
             }
 
-            List<string> sortedCollection = new List<string>();
+            List<string> sortedCollection;
 
             // Attempt to parse all strings to doubles
             bool canParseAll = true;
